@@ -9,9 +9,9 @@ public class CameraFeedGUI : MonoBehaviour
     public virtual  void Start()
     {
         var wc = WebCamTexture.devices;
-        int _;
-        for (_ = 0; _ < ((System.Array)wc).Length; _++)
-            Debug.Log(wc[_].name);
+        int i;
+        for (i = 0; i < wc.Length; i++)
+            Debug.Log(wc[i].name);
         WebCamTexture webcam = new WebCamTexture(1280, 720, 30);
         ((GUITexture)this.guiTexture).texture = (Texture)webcam;
         webcam.Play();

@@ -9,9 +9,9 @@ public class CameraFeedTex : MonoBehaviour
     public virtual  void Start()
     {
         var wc = WebCamTexture.devices;
-        int _;
-        for (_ = 0; _ < ((System.Array)wc).Length; _++)
-            Debug.Log(wc[_].name);
+        int i;
+        for (i = 0; i < wc.Length; i++)
+            Debug.Log(wc[i].name);
         WebCamTexture webcam = new WebCamTexture("HD Webcam C615", 1280, 720);
         ((Renderer)((Component)this).renderer).material.mainTexture = (Texture)webcam;
         webcam.Play();
