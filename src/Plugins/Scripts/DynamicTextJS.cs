@@ -14,7 +14,7 @@ public class DynamicTextJS : MonoBehaviour
         Font arial = (Font)Resources.Load("Fonts/Arial", typeof(Font));
         tm.font = arial;
         tm.text = "Hello World 2!";
-        ((Renderer)((Component)tm).renderer).material = arial.material;
+        tm.renderer.material = arial.material;
     }
     
     public virtual  void Update()

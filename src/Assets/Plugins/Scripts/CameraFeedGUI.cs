@@ -13,7 +13,7 @@ public class CameraFeedGUI : MonoBehaviour
         for (i = 0; i < wc.Length; i++)
             Debug.Log(wc[i].name);
         WebCamTexture webcam = new WebCamTexture(1280, 720, 30);
-        ((GUITexture)this.guiTexture).texture = (Texture)webcam;
+        this.guiTexture.texture = webcam;
         webcam.Play();
     }
     

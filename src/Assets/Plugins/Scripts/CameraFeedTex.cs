@@ -13,7 +13,7 @@ public class CameraFeedTex : MonoBehaviour
         for (i = 0; i < wc.Length; i++)
             Debug.Log(wc[i].name);
         WebCamTexture webcam = new WebCamTexture("HD Webcam C615", 1280, 720);
-        ((Renderer)((Component)this).renderer).material.mainTexture = (Texture)webcam;
+        this.renderer.material.mainTexture = webcam;
         webcam.Play();
     }
     

@@ -10,16 +10,16 @@ public class Test : MonoBehaviour
     {
         if (Input.GetKeyDown(KeyCode.R))
         {
-            ((Component)this).gameObject.renderer.material.color = Color.red;
+            this.gameObject.renderer.material.color = Color.red;
             Debug.Log("Turned red.");
         }
         if (Input.GetKeyDown(KeyCode.G))
         {
-            ((Component)this).gameObject.renderer.material.color = Color.green;
+            this.gameObject.renderer.material.color = Color.green;
         }
         if (Input.GetKeyDown(KeyCode.B))
         {
-            ((Component)this).gameObject.renderer.material.color = Color.blue;
+            this.gameObject.renderer.material.color = Color.blue;
         }
     }
     
